@@ -798,7 +798,7 @@ public class Focus_Creator : Form
         button1.Text = "SAVE";
         button1.UseVisualStyleBackColor = false;
         AutoScaleDimensions = new SizeF(6f, 13f);
-        AutoScaleMode = AutoScaleMode.Font;
+        AutoScaleMode = AutoScaleMode.None;
         BackColor = Color.FromArgb(64, 77, 79);
         ClientSize = new Size(494, 561);
         Controls.Add(button1);

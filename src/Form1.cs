@@ -346,6 +346,23 @@ namespace Hoi4_Modding_Tools_2023
 
                 var lines = text.Split('\n');
 
+                string fileLocation = lines[3];
+                fileLocation = fileLocation.Replace("gamepath=", "");
+                fileLocation = fileLocation.TrimEnd('\r');
+
+
+                if (fileLocation.Contains("No/Invalid Path"))
+                {
+                    lbl_Settings_gamelocationpath.Text = "No/Invalid Path";
+                    lbl_Settings_gamelocationpath.ForeColor = Color.FromArgb(255, 0, 0);
+                }
+                else
+                {
+                    lbl_Settings_gamelocationpath.Text = fileLocation;
+                    lbl_Settings_gamelocationpath.ForeColor = Color.FromArgb(0, 255, 0);
+                    basegamefilelocation = fileLocation;
+                }
+
                 if (lines[2].Contains("Pink"))
                 {
                     rbPink.Checked = true;
@@ -363,23 +380,6 @@ namespace Hoi4_Modding_Tools_2023
                     rbGreen.Checked = true;
                     ApplyTheme();
                     setTheme = "Green";
-                }
-
-                string fileLocation = lines[3];
-                fileLocation = fileLocation.Replace("gamepath=", "");
-                fileLocation = fileLocation.TrimEnd('\r');
-
-
-                if (fileLocation.Contains("No/Invalid Path"))
-                {
-                    lbl_Settings_gamelocationpath.Text = "No/Invalid Path";
-                    lbl_Settings_gamelocationpath.ForeColor = Color.FromArgb(255, 0, 0);
-                }
-                else
-                {
-                    lbl_Settings_gamelocationpath.Text = fileLocation;
-                    lbl_Settings_gamelocationpath.ForeColor = Color.FromArgb(0, 255, 0);
-                    basegamefilelocation = fileLocation;
                 }
             }
         }

@@ -4,7 +4,7 @@ namespace Hoi4_Modding_Tools_2023
 {
     public partial class Form1 : Form
     {
-        private void SetOverlordControlsEnabled(bool booler)
+        private void setPuppetControls(bool booler)
         {
             lbl_Country_overlord.Enabled = booler;
             tb_Country_overlord.Enabled = booler;
@@ -12,7 +12,7 @@ namespace Hoi4_Modding_Tools_2023
             UD_Country_puppetType.Enabled = booler;
         }
 
-        private void SetFactionControlsEnabled(bool booler)
+        private void setFactionControls(bool booler)
         {
             lbl_Country_factionName.Enabled = booler;
             tb_Country_factionName.Enabled = booler;
@@ -23,11 +23,5 @@ namespace Hoi4_Modding_Tools_2023
 
         public static string basegamefilelocation = "";
         public static string setTheme = "Green";
-        private enum ThemeColor
-        {
-            Primary,
-            Secondary,
-            Tertiary
-        }
     }
 }

@@ -48,6 +48,7 @@ namespace Hoi4_Modding_Tools_2023
                 randomPicker("Fascist");
                 randomPicker("Communist");
             }
+            UD_Country_neutral.Value += 100 - total;
             chart_Country_parties.Series["Series1"].Points.Clear();
             chart_Country_parties.Series["Series1"].Points.AddXY("Democratic", UD_Country_democratic.Value);
             chart_Country_parties.Series["Series1"].Points.AddXY("Communism", UD_Country_communism.Value);
@@ -348,7 +349,7 @@ namespace Hoi4_Modding_Tools_2023
         {
             Country_Editor country_Editor = new Country_Editor();
             country_Editor.type = editorType;
-            country_Editor.formUpdater = (Form1)Form.ActiveForm;
+            country_Editor.formUpdater = this;
             country_Editor.Show();
         }
 
@@ -556,6 +557,19 @@ namespace Hoi4_Modding_Tools_2023
                 electionsAllowed = "no";
             }
             personalEdits = personalEdits + "\nset_politics = {\n\truling_party = " + UD_Country_rulingParty.Text + "\n\tlast_election = \"" + tb_Country_lastElection.Text + "\"\n\telection_frequency = " + UD_Country_electionFrequency.Value.ToString() + "\n\telections_allowed = " + electionsAllowed + "\n}\n";
+
+            if (cb_Country_isLeaderOfFaction.Checked)
+            {
+                personalEdits = personalEdits + "\ncreate_faction = \"" + tb_Country_factionName.Text + "\"";
+                foreach (string member in currentFactionMembers.Split('\n'))
+                {
+                    if (!member.Contains("#") && member.Length >= 1)
+                    {
+                        personalEdits = personalEdits + "\nadd_to_faction = " + member;
+                    }
+                }
+                personalEdits += "\n";
+            }
 
             if (errorCount == 0)
             {
