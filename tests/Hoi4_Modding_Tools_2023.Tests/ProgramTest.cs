@@ -22,6 +22,7 @@ namespace Hoi4_Modding_Tools_2023.Tests
         protected ProgramTest()
         {
             Directory.CreateDirectory(Folder);
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Folder);
             Environment.CurrentDirectory = Folder;
             Form1.setTheme = "Green";
             Form1.basegamefilelocation = "";
@@ -60,11 +61,12 @@ namespace Hoi4_Modding_Tools_2023.Tests
             return DialogResult.OK;
         };
 
-        // Types a file's path into an open or save dialog and presses its button.
+        // Types a file's path into an open or save dialog and presses its button, once the answer is given.
         protected static Func<object, DialogResult> ChooseFile(string path) => dialog =>
         {
             ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = path;
-            ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
+            Button button = (Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog);
+            button.BeginInvoke((Action)button.PerformClick);
             return DialogResult.None;
         };
 
