@@ -27,7 +27,7 @@ public class Focus_Property : Form
         InitializeComponent();
     }
 
-    private string savedText
+    private string SavedText
     {
         get
         {
@@ -61,14 +61,14 @@ public class Focus_Property : Form
             case "CTT": lblTitle.Text = "Complete Tooltip"; break;
             case "CR": lblTitle.Text = "Completion Reward"; break;
         }
-        fctb_1.Text = savedText;
+        fctb_1.Text = SavedText;
         CheckforChanges();
         ApplyTheme(this);
     }
 
     private void btnSave_Click(object sender, EventArgs e)
     {
-        savedText = fctb_1.Text;
+        SavedText = fctb_1.Text;
         CheckforChanges();
     }
 
@@ -79,7 +79,7 @@ public class Focus_Property : Form
 
     private void CheckforChanges()
     {
-        if (fctb_1.Text == savedText)
+        if (fctb_1.Text == SavedText)
         {
             lbl_unsavedChanges.Text = "Saved";
             lbl_unsavedChanges.ForeColor = Color.Lime;
