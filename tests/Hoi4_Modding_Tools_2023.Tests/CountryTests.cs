@@ -165,11 +165,17 @@ namespace Hoi4_Modding_Tools_2023.Tests
             return form;
         }
 
+        // Saves through the save dialog, which offers the tag and name as the file's name.
         string Save(Form1 form, string name)
         {
-            string file = Path.Combine(Folder, name);
-            using (new Answers(ChooseFile(file)))
+            string file = Path.Combine(Folder, name), offered = null;
+            using (new Answers(dialog =>
+            {
+                offered = ((SaveFileDialog)dialog).FileName;
+                return ChooseFile(file)(dialog);
+            }))
                 Click(form, "btn_Country_Save");
+            Assert.Equal("GER - German Reich", offered);
             return File.ReadAllText(file);
         }
 
@@ -213,20 +219,6 @@ namespace Hoi4_Modding_Tools_2023.Tests
             Assert.Contains("set_autonomy = {\n\t\t\ttarget = GER\n\t\t\tautonomous_state = autonomy_puppet\n\t\t}\n\t}\n\telse = {\n\t\tpuppet = GER\n\t}\n}", leader);
             Assert.Contains("\ncreate_faction = \"Axis\"\nadd_to_faction = ITA\nadd_to_faction = JAP\n", leader);
             Assert.DoesNotContain("CAD", leader);
-        }
-
-        [Fact]
-        public void Save_offers_the_tag_and_name_as_the_file_name()
-        {
-            Form1 form = StartWithCountry();
-            string offered = null;
-            using (new Answers(dialog =>
-            {
-                offered = ((SaveFileDialog)dialog).FileName;
-                return DialogResult.Cancel;
-            }))
-                Click(form, "btn_Country_Save");
-            Assert.Equal("GER - German Reich", offered);
         }
 
         [Fact]
