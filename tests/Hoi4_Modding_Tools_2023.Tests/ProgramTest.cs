@@ -22,7 +22,7 @@ namespace Hoi4_Modding_Tools_2023.Tests
         protected ProgramTest()
         {
             Directory.CreateDirectory(Folder);
-            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Folder);
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Folder); // where Mono's file dialogs open; a fresh machine has no Desktop
             Environment.CurrentDirectory = Folder;
             Form1.setTheme = "Green";
             Form1.basegamefilelocation = "";
