@@ -11,6 +11,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class Chart : Control
     {
         static readonly Color[] Palette = { Color.SteelBlue, Color.Firebrick, Color.Goldenrod, Color.SeaGreen, Color.MediumPurple };
+        static readonly StringFormat Centred = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
 
         public Chart()
         {
@@ -41,7 +42,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     double middle = (start + sweep / 2) * Math.PI / 180;
                     PointF label = new PointF(pie.X + side / 2 + (float)(Math.Cos(middle) * side / 3), pie.Y + side / 2 + (float)(Math.Sin(middle) * side / 3));
                     if (sweep > 0)
-                        e.Graphics.DrawString(series.Points[i].XValue.ToString(), Font, Brushes.White, label, new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center });
+                        e.Graphics.DrawString(series.Points[i].XValue.ToString(), Font, Brushes.White, label, Centred);
                     start += sweep;
                 }
             }
