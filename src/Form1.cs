@@ -277,7 +277,7 @@ namespace Hoi4_Modding_Tools_2023
 
         private void btn_Mod_refresh_Click(object sender, EventArgs e)
         {
-            if (lbl_Mod_modlocation.Text != "" && lbl_Mod_dotmodlocation.Text != "")
+            if (lbl_Mod_modlocation.Text != "No/Invalid Path" && lbl_Mod_dotmodlocation.Text != "No/Invalid Path")
             {
                 load_mod();
             }

@@ -169,6 +169,7 @@ namespace Hoi4_Modding_Tools_2023.Tests
 
             using (new Answers(PickFolder(mod), question => DialogResult.No))
                 Click(form, "btn_Mod_modlocation");
+            Click(form, "btn_Mod_refresh");
             Assert.Equal(new[] { "No/Invalid Path", "No/Invalid Path" }, new[] { modPath.Text, modFile.Text });
             Assert.Equal(Red, modPath.ForeColor);
         }
