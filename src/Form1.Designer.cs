@@ -576,9 +576,9 @@ namespace Hoi4_Modding_Tools_2023
             // pnl_Focus_Tree
             // 
             this.pnl_Focus_Tree.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(55)))), ((int)(((byte)(66)))), ((int)(((byte)(68)))));
-            this.pnl_Focus_Tree.Controls.Add(this.pnl_Focus_tree_inside);
             this.pnl_Focus_Tree.Controls.Add(this.hScrollBar1);
             this.pnl_Focus_Tree.Controls.Add(this.vScrollBar1);
+            this.pnl_Focus_Tree.Controls.Add(this.pnl_Focus_tree_inside);
             this.pnl_Focus_Tree.Location = new System.Drawing.Point(20, 175);
             this.pnl_Focus_Tree.Size = new System.Drawing.Size(940, 525);
             // 

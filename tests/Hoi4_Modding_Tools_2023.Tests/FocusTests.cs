@@ -25,6 +25,9 @@ namespace Hoi4_Modding_Tools_2023.Tests
             OpenFocusCreator(form);
             Button focus = Assert.IsType<Button>(Assert.Single(inside.Controls.Cast<Control>()));
             Assert.Equal(new Rectangle(75, 75, 75, 75), focus.Bounds);
+            Assert.Equal(255, ((Bitmap)focus.BackgroundImage).GetPixel(0, 0).A);
+            Assert.IsType<HScrollBar>(tree.GetChildAtPoint(new Point(tree.Width / 2, tree.Height - 5)));
+            Assert.IsType<VScrollBar>(tree.GetChildAtPoint(new Point(tree.Width - 5, tree.Height / 2)));
             Assert.Single(Application.OpenForms.OfType<Focus_Creator>());
 
             Scroll(Get<HScrollBar>(form, "hScrollBar1"), 100);
