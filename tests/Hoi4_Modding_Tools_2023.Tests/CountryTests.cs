@@ -35,9 +35,10 @@ namespace Hoi4_Modding_Tools_2023.Tests
                 FastColoredTextBox text = Get<FastColoredTextBox>(editor, "fctb_1");
                 Assert.StartsWith("#EXAMPLES", text.Text);
                 text.Text += "entry_of_" + field;
-                Assert.Equal("Unsaved Changes", Get<Label>(editor, "lbl_unsavedChanges").Text);
+                Label changes = Get<Label>(editor, "lbl_unsavedChanges");
+                Assert.Equal(("Unsaved Changes", Color.FromArgb(255, 0, 0)), (changes.Text, changes.ForeColor));
                 Click(editor, "btnSave");
-                Assert.Equal("Saved", Get<Label>(editor, "lbl_unsavedChanges").Text);
+                Assert.Equal(("Saved", Color.FromArgb(0, 255, 0)), (changes.Text, changes.ForeColor));
                 Assert.EndsWith("\nentry_of_" + field, Get<string>(form, field));
                 editor.Dispose();
 

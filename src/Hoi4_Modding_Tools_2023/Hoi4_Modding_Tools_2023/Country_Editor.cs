@@ -155,7 +155,7 @@ namespace Hoi4_Modding_Tools_2023
         void CheckforChanges()
         {
             lbl_unsavedChanges.Text = "Unsaved Changes";
-            lbl_unsavedChanges.ForeColor = Color.FromArgb(0, 255, 0, 0);
+            lbl_unsavedChanges.ForeColor = Color.FromArgb(255, 0, 0);
             switch (type)
             {
                 case "Tech":
@@ -163,7 +163,7 @@ namespace Hoi4_Modding_Tools_2023
                     if (fctb_1.Text == formUpdater.currentTechnology)
                     {
                         lbl_unsavedChanges.Text = "Saved";
-                        lbl_unsavedChanges.ForeColor = Color.FromArgb(0, 0, 255, 0);
+                        lbl_unsavedChanges.ForeColor = Color.FromArgb(0, 255, 0);
                     }
 
                     break;
@@ -172,7 +172,7 @@ namespace Hoi4_Modding_Tools_2023
                     if (fctb_1.Text == formUpdater.currentNavalTechnology)
                     {
                         lbl_unsavedChanges.Text = "Saved";
-                        lbl_unsavedChanges.ForeColor = Color.FromArgb(0, 0, 255, 0);
+                        lbl_unsavedChanges.ForeColor = Color.FromArgb(0, 255, 0);
                     }
 
                     break;
@@ -181,7 +181,7 @@ namespace Hoi4_Modding_Tools_2023
                     if (fctb_1.Text == formUpdater.currentMTGNavalTechnology)
                     {
                         lbl_unsavedChanges.Text = "Saved";
-                        lbl_unsavedChanges.ForeColor = Color.FromArgb(0, 0, 255, 0);
+                        lbl_unsavedChanges.ForeColor = Color.FromArgb(0, 255, 0);
                     }
 
                     break;
@@ -190,7 +190,7 @@ namespace Hoi4_Modding_Tools_2023
                     if (fctb_1.Text == formUpdater.currentFactionMembers)
                     {
                         lbl_unsavedChanges.Text = "Saved";
-                        lbl_unsavedChanges.ForeColor = Color.FromArgb(0, 0, 255, 0);
+                        lbl_unsavedChanges.ForeColor = Color.FromArgb(0, 255, 0);
                     }
 
                     break;
@@ -199,7 +199,7 @@ namespace Hoi4_Modding_Tools_2023
                     if (fctb_1.Text == formUpdater.currentIdeas)
                     {
                         lbl_unsavedChanges.Text = "Saved";
-                        lbl_unsavedChanges.ForeColor = Color.FromArgb(0, 0, 255, 0);
+                        lbl_unsavedChanges.ForeColor = Color.FromArgb(0, 255, 0);
                     }
 
                     break;
