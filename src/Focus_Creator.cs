@@ -70,7 +70,6 @@ public class Focus_Creator : Form
         basegamefilelocation = basegamefilelocation.Replace("\r", "");
         var text = basegamefilelocation + "\\gfx\\interface\\goals\\";
         text = text.Replace("\r", "");
-        tb_name.Text = text;
         if (Directory.Exists(text))
         {
             var files = Directory.GetFiles(text);
@@ -104,8 +103,9 @@ public class Focus_Creator : Form
         try
         {
             var scan = Marshal.UnsafeAddrOfPinnedArrayElement(image.Data, 0);
-            Bitmap bitmap = new(image.Width, image.Height, image.Stride, pixelFormat, scan);
-            pbIcon.BackgroundImage = bitmap;
+            using Bitmap bitmap = new(image.Width, image.Height, image.Stride, pixelFormat, scan);
+            pbIcon.BackgroundImage?.Dispose();
+            pbIcon.BackgroundImage = new Bitmap(bitmap);
             lblSelected_GFX.Text = "GFX_" + lbIcon.SelectedItem.ToString().Replace(".dds", "");
         }
         finally
@@ -121,7 +121,6 @@ public class Focus_Creator : Form
         basegamefilelocation = basegamefilelocation.Replace("\r", "");
         var text = basegamefilelocation + "\\gfx\\interface\\goals\\";
         text = text.Replace("\r", "");
-        tb_name.Text = text;
         if (Directory.Exists(text))
         {
             var files = Directory.GetFiles(text);
@@ -296,7 +295,9 @@ public class Focus_Creator : Form
 
     private void tb_name_TextChanged(object sender, EventArgs e)
     {
+        var caret = tb_name.SelectionStart;
         tb_name.Text = tb_name.Text.Replace(" ", "_");
+        tb_name.SelectionStart = caret;
     }
 
     private void ApplyTheme()

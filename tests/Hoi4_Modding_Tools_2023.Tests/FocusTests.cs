@@ -60,7 +60,10 @@ namespace Hoi4_Modding_Tools_2023.Tests
             Get<TextBox>(creator, "tbIcon_Search").Text = "navy";
             Assert.Equal(new[] { "goal_generic_navy.dds" }, Listed(icons.Items));
             icons.SelectedIndex = 0;
-            Assert.Equal(new Size(4, 4), Get<PictureBox>(creator, "pbIcon").BackgroundImage.Size);
+            GC.Collect();
+            for (int i = 0; i < 100000; i++) GC.KeepAlive(new byte[64]);
+            Bitmap preview = (Bitmap)Get<PictureBox>(creator, "pbIcon").BackgroundImage;
+            Assert.Equal((new Size(4, 4), Color.FromArgb(255, 0, 0)), (preview.Size, preview.GetPixel(0, 0)));
             Assert.Equal("GFX_goal_generic_navy", Get<Label>(creator, "lblSelected_GFX").Text.Replace("/", ""));
         }
 
@@ -91,8 +94,15 @@ namespace Hoi4_Modding_Tools_2023.Tests
             Assert.Equal((new Point(5000, 100), "MORE"), (advanced.Location, Get<Button>(creator, "btn_More_Settings").Text));
 
             TextBox name = Get<TextBox>(creator, "tb_name");
+            Assert.Equal("", name.Text);
             name.Text = "ger rearm the nation";
             Assert.Equal("ger_rearm_the_nation", name.Text);
+            Get<TextBox>(creator, "tbIcon_Search").Text = "army";
+            Assert.Equal("ger_rearm_the_nation", name.Text);
+            name.SelectionStart = name.Text.Length;
+            name.SelectedText = " ";
+            name.SelectedText = "now";
+            Assert.Equal("ger_rearm_the_nation_now", name.Text);
         }
 
         [Fact]
