@@ -82,22 +82,22 @@ namespace Hoi4_Modding_Tools_2023
 
             string text = File.ReadAllText(lbl_Mod_dotmodlocation.Text);
 
-            var lines = text.Split('\n');
+            var lines = text.Replace("\r", "").Split('\n');
             tb_Mod_modname.Text = lines[0];
             int pointer;
             string modname = "";
             string version = "";
             int counter = 0;
-            int end = lines.Length - 1;
+            int end = lines.Length;
             while (counter < end)
             {
                 if (lines[counter].Contains("name") && lines[counter].Contains("="))
                 {
                     pointer = counter;
                     modname = lines[pointer];
-                    modname = modname.Replace("name=", "");
-                    modname = modname.Replace("name =", "");
                     modname = modname.Replace("name = ", "");
+                    modname = modname.Replace("name =", "");
+                    modname = modname.Replace("name=", "");
                     modname = modname.Replace('"', '!');
                     modname = modname.Replace("!", "");
                 }
@@ -168,9 +168,9 @@ namespace Hoi4_Modding_Tools_2023
                 {
                     pointer = counter;
                     version = lines[pointer];
-                    version = version.Replace("supported_version=", "");
-                    version = version.Replace("supported_version =", "");
                     version = version.Replace("supported_version = ", "");
+                    version = version.Replace("supported_version =", "");
+                    version = version.Replace("supported_version=", "");
                     version = version.Replace('"', '!');
                     version = version.Replace("!", "");
                 }
@@ -214,7 +214,7 @@ namespace Hoi4_Modding_Tools_2023
                             DialogResult dialogResult = MessageBox.Show("We couldn't find your .mod file automatically. Would you like to manually select it?", "User Action Needed", MessageBoxButtons.YesNo);
                             if (dialogResult == DialogResult.Yes)
                             {
-                                OpenFileDialog ofd = new OpenFileDialog();
+                                using OpenFileDialog ofd = new OpenFileDialog();
                                 ofd.Filter = "mod files (*.mod)|*.mod|All files (*.*)|*.*";
                                 DialogResult result1 = ofd.ShowDialog();
                                 if (result1 == DialogResult.OK)
@@ -253,6 +253,7 @@ namespace Hoi4_Modding_Tools_2023
             lbl_Mod_modlocation.ForeColor = Color.FromArgb(255, 0, 0);
             lbl_Mod_dotmodlocation.Text = "No/Invalid Path";
             lbl_Mod_dotmodlocation.ForeColor = Color.FromArgb(255, 0, 0);
+            cb_Focus_Country.Items.Clear();
 
             tb_Mod_modname.Text = "";
             tb_Mod_gameversion.Text = "";
@@ -386,6 +387,7 @@ namespace Hoi4_Modding_Tools_2023
         private void load_on_mod_pick()
         {
             string path = lbl_Mod_modlocation.Text;
+            cb_Focus_Country.Items.Clear();
             if (Directory.Exists(path + "\\common\\national_focus\\"))
             {
                 var files = Directory.GetFiles(path + "\\common\\national_focus\\");
