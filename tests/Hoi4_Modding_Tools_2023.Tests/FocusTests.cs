@@ -60,7 +60,7 @@ namespace Hoi4_Modding_Tools_2023.Tests
             Get<TextBox>(creator, "tbIcon_Search").Text = "navy";
             Assert.Equal(new[] { "goal_generic_navy.dds" }, Listed(icons.Items));
             icons.SelectedIndex = 0;
-            GC.Collect();
+            GC.Collect(); // the preview keeps its pixels once the decoded icon is collected and its memory used again
             for (int i = 0; i < 100000; i++) GC.KeepAlive(new byte[64]);
             Bitmap preview = (Bitmap)Get<PictureBox>(creator, "pbIcon").BackgroundImage;
             Assert.Equal((new Size(4, 4), Color.FromArgb(255, 0, 0)), (preview.Size, preview.GetPixel(0, 0)));
