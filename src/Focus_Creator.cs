@@ -88,7 +88,7 @@ public class Focus_Creator : Form
     {
         if (lbIcon.SelectedItem == null) return;
         var str = basegamefilelocation + "\\gfx\\interface\\goals\\" + lbIcon.SelectedItem;
-        using var image = Pfimage.FromFile(str);
+        using var image = Pfim.Pfim.FromFile(str);
         PixelFormat pixelFormat;
         switch (image.Format)
         {
