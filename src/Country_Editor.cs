@@ -235,51 +235,51 @@ namespace Hoi4_Modding_Tools_2023
         public void UpdateColorControls(Control myControl)
         {
             // SET COLOR ON ALL OTHER CONTROLS
-            Color foreColor, backColor, textColor;
+            Color panel_color, hover_color, border_color;
             if (Form1.setTheme == "Pink")
             {
-                foreColor = Pink[ThemeColor.Primary];
-                backColor = Pink[ThemeColor.Secondary];
-                textColor = Pink[ThemeColor.Tertiary];
+                panel_color = Pink[ThemeColor.Primary];
+                hover_color = Pink[ThemeColor.Secondary];
+                border_color = Pink[ThemeColor.Tertiary];
             }
             else if (Form1.setTheme == "Dark")
             {
-                foreColor = Dark[ThemeColor.Primary];
-                backColor = Dark[ThemeColor.Secondary];
-                textColor = Dark[ThemeColor.Tertiary];
+                panel_color = Dark[ThemeColor.Primary];
+                hover_color = Dark[ThemeColor.Secondary];
+                border_color = Dark[ThemeColor.Tertiary];
             }
             else
             {
-                foreColor = Green[ThemeColor.Primary];
-                backColor = Green[ThemeColor.Secondary];
-                textColor = Green[ThemeColor.Tertiary];
+                panel_color = Green[ThemeColor.Primary];
+                hover_color = Green[ThemeColor.Secondary];
+                border_color = Green[ThemeColor.Tertiary];
             }
 
             if (myControl.BackColor == Color.FromArgb(64, 77, 79) || myControl.BackColor == Color.FromArgb(237, 175, 184) || myControl.BackColor == Color.FromArgb(55, 55, 55)) //color green 64, 77, 79 : pink 237, 175, 184 : dark 55, 55, 55
             {
-                myControl.BackColor = foreColor;
+                myControl.BackColor = panel_color;
                 if (myControl is Button button)
                 {
-                    button.FlatAppearance.BorderColor = foreColor;
-                    button.FlatAppearance.MouseOverBackColor = backColor;
+                    button.FlatAppearance.BorderColor = panel_color;
+                    button.FlatAppearance.MouseOverBackColor = hover_color;
                 }
             }
             else if (myControl.BackColor == Color.FromArgb(74, 87, 89) || myControl.BackColor == Color.FromArgb(214, 158, 166) || myControl.BackColor == Color.FromArgb(45, 45, 45)) //color green 74, 87, 89 : pink 214, 158, 166 : dark 45, 45, 45
             {
-                myControl.BackColor = backColor;
+                myControl.BackColor = hover_color;
                 if (myControl is Button button)
                 {
-                    button.FlatAppearance.BorderColor = backColor;
-                    button.FlatAppearance.MouseOverBackColor = foreColor;
+                    button.FlatAppearance.BorderColor = hover_color;
+                    button.FlatAppearance.MouseOverBackColor = panel_color;
                 }
             }
             else if (myControl.BackColor == Color.FromArgb(55, 66, 68) || myControl.BackColor == Color.FromArgb(192, 142, 149) || myControl.BackColor == Color.FromArgb(35, 35, 35)) //color green 55, 66, 68 : pink 192, 142, 149 : dark 35, 35, 35
             {
-                myControl.BackColor = textColor;
+                myControl.BackColor = border_color;
                 if (myControl is Button button)
                 {
-                    button.FlatAppearance.BorderColor = textColor;
-                    button.FlatAppearance.MouseOverBackColor = backColor;
+                    button.FlatAppearance.BorderColor = border_color;
+                    button.FlatAppearance.MouseOverBackColor = hover_color;
                 }
             }
 

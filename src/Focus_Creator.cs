@@ -68,15 +68,15 @@ public class Focus_Creator : Form
     {
         basegamefilelocation = Form1.basegamefilelocation;
         basegamefilelocation = basegamefilelocation.Replace("\r", "");
-        var text = basegamefilelocation + "\\gfx\\interface\\goals\\";
-        text = text.Replace("\r", "");
-        if (Directory.Exists(text))
+        var goalsPath = basegamefilelocation + "\\gfx\\interface\\goals\\";
+        goalsPath = goalsPath.Replace("\r", "");
+        if (Directory.Exists(goalsPath))
         {
-            var files = Directory.GetFiles(text);
+            var files = Directory.GetFiles(goalsPath);
             var array = files;
-            foreach (var text2 in array)
+            foreach (var file in array)
             {
-                var item = text2.Replace(text, "");
+                var item = file.Replace(goalsPath, "");
                 lbIcon.Items.Add(item);
             }
         }
@@ -87,8 +87,8 @@ public class Focus_Creator : Form
     private void lbIcon_SelectedIndexChanged(object sender, EventArgs e)
     {
         if (lbIcon.SelectedItem == null) return;
-        var str = basegamefilelocation + "\\gfx\\interface\\goals\\" + lbIcon.SelectedItem;
-        using var image = Pfim.Pfim.FromFile(str);
+        var iconPath = basegamefilelocation + "\\gfx\\interface\\goals\\" + lbIcon.SelectedItem;
+        using var image = Pfim.Pfim.FromFile(iconPath);
         PixelFormat pixelFormat;
         switch (image.Format)
         {
@@ -119,16 +119,16 @@ public class Focus_Creator : Form
         lbIcon.Items.Clear();
         basegamefilelocation = Form1.basegamefilelocation;
         basegamefilelocation = basegamefilelocation.Replace("\r", "");
-        var text = basegamefilelocation + "\\gfx\\interface\\goals\\";
-        text = text.Replace("\r", "");
-        if (Directory.Exists(text))
+        var goalsPath = basegamefilelocation + "\\gfx\\interface\\goals\\";
+        goalsPath = goalsPath.Replace("\r", "");
+        if (Directory.Exists(goalsPath))
         {
-            var files = Directory.GetFiles(text);
+            var files = Directory.GetFiles(goalsPath);
             var array = files;
-            foreach (var text2 in array)
-                if (text2.Contains(tbIcon_Search.Text))
+            foreach (var file in array)
+                if (file.Contains(tbIcon_Search.Text))
                 {
-                    var item = text2.Replace(text, "");
+                    var item = file.Replace(goalsPath, "");
                     lbIcon.Items.Add(item);
                 }
         }
@@ -314,63 +314,63 @@ public class Focus_Creator : Form
 
     public void UpdateColorControls(Control myControl)
     {
-        Color color;
-        Color color2;
-        Color color3;
+        Color panel_color;
+        Color hover_color;
+        Color border_color;
         if (Form1.setTheme == "Pink")
         {
-            color = Pink[ThemeColor.Primary];
-            color2 = Pink[ThemeColor.Secondary];
-            color3 = Pink[ThemeColor.Tertiary];
+            panel_color = Pink[ThemeColor.Primary];
+            hover_color = Pink[ThemeColor.Secondary];
+            border_color = Pink[ThemeColor.Tertiary];
         }
         else if (Form1.setTheme == "Dark")
         {
-            color = Dark[ThemeColor.Primary];
-            color2 = Dark[ThemeColor.Secondary];
-            color3 = Dark[ThemeColor.Tertiary];
+            panel_color = Dark[ThemeColor.Primary];
+            hover_color = Dark[ThemeColor.Secondary];
+            border_color = Dark[ThemeColor.Tertiary];
         }
         else
         {
-            color = Green[ThemeColor.Primary];
-            color2 = Green[ThemeColor.Secondary];
-            color3 = Green[ThemeColor.Tertiary];
+            panel_color = Green[ThemeColor.Primary];
+            hover_color = Green[ThemeColor.Secondary];
+            border_color = Green[ThemeColor.Tertiary];
         }
 
         if (myControl.BackColor == Color.FromArgb(64, 77, 79) ||
             myControl.BackColor == Color.FromArgb(237, 175, 184) ||
             myControl.BackColor == Color.FromArgb(55, 55, 55))
         {
-            myControl.BackColor = color;
+            myControl.BackColor = panel_color;
             if (myControl is Button button)
             {
-                button.FlatAppearance.BorderColor = color;
-                button.FlatAppearance.MouseOverBackColor = color2;
+                button.FlatAppearance.BorderColor = panel_color;
+                button.FlatAppearance.MouseOverBackColor = hover_color;
             }
         }
         else if (myControl.BackColor == Color.FromArgb(74, 87, 89) ||
                  myControl.BackColor == Color.FromArgb(214, 158, 166) ||
                  myControl.BackColor == Color.FromArgb(45, 45, 45))
         {
-            myControl.BackColor = color2;
-            if (myControl is Button button2)
+            myControl.BackColor = hover_color;
+            if (myControl is Button button)
             {
-                button2.FlatAppearance.BorderColor = color2;
-                button2.FlatAppearance.MouseOverBackColor = color;
+                button.FlatAppearance.BorderColor = hover_color;
+                button.FlatAppearance.MouseOverBackColor = panel_color;
             }
         }
         else if (myControl.BackColor == Color.FromArgb(55, 66, 68) ||
                  myControl.BackColor == Color.FromArgb(192, 142, 149) ||
                  myControl.BackColor == Color.FromArgb(35, 35, 35))
         {
-            myControl.BackColor = color3;
-            if (myControl is Button button3)
+            myControl.BackColor = border_color;
+            if (myControl is Button button)
             {
-                button3.FlatAppearance.BorderColor = color3;
-                button3.FlatAppearance.MouseOverBackColor = color2;
+                button.FlatAppearance.BorderColor = border_color;
+                button.FlatAppearance.MouseOverBackColor = hover_color;
             }
         }
 
-        foreach (Control myControl2 in myControl.Controls) UpdateColorControls(myControl2);
+        foreach (Control control in myControl.Controls) UpdateColorControls(control);
     }
 
     protected override void Dispose(bool disposing)

@@ -306,7 +306,7 @@ namespace Hoi4_Modding_Tools_2023
             }
         }
 
-        private void button10_Click(object sender, EventArgs e)
+        private void btn_Country_openEquipmentVars_Click(object sender, EventArgs e)
         {
             if (pnl_Country_politics.Location == new Point(271, 2000))
             {

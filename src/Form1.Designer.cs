@@ -497,21 +497,21 @@ namespace Hoi4_Modding_Tools_2023
             this.rbGreen.Location = new System.Drawing.Point(10, 10);
             this.rbGreen.Size = new System.Drawing.Size(230, 22);
             this.rbGreen.Text = "Green";
-            this.rbGreen.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.rbGreen.CheckedChanged += new System.EventHandler(this.rbGreen_CheckedChanged);
             // 
             // rbPink
             // 
             this.rbPink.Location = new System.Drawing.Point(10, 40);
             this.rbPink.Size = new System.Drawing.Size(230, 22);
             this.rbPink.Text = "Pink";
-            this.rbPink.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.rbPink.CheckedChanged += new System.EventHandler(this.rbPink_CheckedChanged);
             // 
             // rbDark
             // 
             this.rbDark.Location = new System.Drawing.Point(10, 70);
             this.rbDark.Size = new System.Drawing.Size(230, 22);
             this.rbDark.Text = "Dark";
-            this.rbDark.CheckedChanged += new System.EventHandler(this.radioButton3_CheckedChanged);
+            this.rbDark.CheckedChanged += new System.EventHandler(this.rbDark_CheckedChanged);
             // 
             // pnl_NationalFocuses
             // 
@@ -1348,7 +1348,7 @@ namespace Hoi4_Modding_Tools_2023
             this.btn_Country_openEquipmentVars.Size = new System.Drawing.Size(236, 35);
             this.btn_Country_openEquipmentVars.Text = "OPEN EQUIPMENT VARIANTS*";
             this.btn_Country_openEquipmentVars.UseVisualStyleBackColor = false;
-            this.btn_Country_openEquipmentVars.Click += new System.EventHandler(this.button10_Click);
+            this.btn_Country_openEquipmentVars.Click += new System.EventHandler(this.btn_Country_openEquipmentVars_Click);
             // 
             // btn_Country_openOOB
             // 

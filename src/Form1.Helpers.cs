@@ -4,21 +4,21 @@ namespace Hoi4_Modding_Tools_2023
 {
     public partial class Form1 : Form
     {
-        private void setPuppetControls(bool booler)
+        private void setPuppetControls(bool enabled)
         {
-            lbl_Country_overlord.Enabled = booler;
-            tb_Country_overlord.Enabled = booler;
-            lbl_Country_puppetType.Enabled = booler;
-            UD_Country_puppetType.Enabled = booler;
+            lbl_Country_overlord.Enabled = enabled;
+            tb_Country_overlord.Enabled = enabled;
+            lbl_Country_puppetType.Enabled = enabled;
+            UD_Country_puppetType.Enabled = enabled;
         }
 
-        private void setFactionControls(bool booler)
+        private void setFactionControls(bool enabled)
         {
-            lbl_Country_factionName.Enabled = booler;
-            tb_Country_factionName.Enabled = booler;
-            lbl_Country_factionMembers.Enabled = booler;
-            btn_Country_factionMembers.Enabled = booler;
-            cb_Country_createLocalisationKey.Enabled = booler;
+            lbl_Country_factionName.Enabled = enabled;
+            tb_Country_factionName.Enabled = enabled;
+            lbl_Country_factionMembers.Enabled = enabled;
+            btn_Country_factionMembers.Enabled = enabled;
+            cb_Country_createLocalisationKey.Enabled = enabled;
         }
 
         public static string basegamefilelocation = "";

@@ -284,21 +284,21 @@ namespace Hoi4_Modding_Tools_2023
             }
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void rbGreen_CheckedChanged(object sender, EventArgs e)
         {
             ApplyTheme();
             save_file("Green", lbl_Settings_gamelocationpath.Text);
             setTheme = "Green";
         }
 
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void rbPink_CheckedChanged(object sender, EventArgs e)
         {
             ApplyTheme();
             save_file("Pink", lbl_Settings_gamelocationpath.Text);
             setTheme = "Pink";
         }
 
-        private void radioButton3_CheckedChanged(object sender, EventArgs e)
+        private void rbDark_CheckedChanged(object sender, EventArgs e)
         {
             ApplyTheme();
             save_file("Dark", lbl_Settings_gamelocationpath.Text);
