@@ -255,7 +255,7 @@ namespace Hoi4_Modding_Tools_2023
                 border_color = Green[ThemeColor.Tertiary];
             }
 
-            if (myControl.BackColor == Color.FromArgb(64, 77, 79) || myControl.BackColor == Color.FromArgb(237, 175, 184) || myControl.BackColor == Color.FromArgb(55, 55, 55)) //color green 64, 77, 79 : pink 237, 175, 184 : dark 55, 55, 55
+            if (myControl.BackColor == Green[ThemeColor.Primary] || myControl.BackColor == Pink[ThemeColor.Primary] || myControl.BackColor == Dark[ThemeColor.Primary]) //color green 64, 77, 79 : pink 237, 175, 184 : dark 55, 55, 55
             {
                 myControl.BackColor = panel_color;
                 if (myControl is Button button)
@@ -264,7 +264,7 @@ namespace Hoi4_Modding_Tools_2023
                     button.FlatAppearance.MouseOverBackColor = hover_color;
                 }
             }
-            else if (myControl.BackColor == Color.FromArgb(74, 87, 89) || myControl.BackColor == Color.FromArgb(214, 158, 166) || myControl.BackColor == Color.FromArgb(45, 45, 45)) //color green 74, 87, 89 : pink 214, 158, 166 : dark 45, 45, 45
+            else if (myControl.BackColor == Green[ThemeColor.Secondary] || myControl.BackColor == Pink[ThemeColor.Secondary] || myControl.BackColor == Dark[ThemeColor.Secondary]) //color green 74, 87, 89 : pink 214, 158, 166 : dark 45, 45, 45
             {
                 myControl.BackColor = hover_color;
                 if (myControl is Button button)
@@ -273,7 +273,7 @@ namespace Hoi4_Modding_Tools_2023
                     button.FlatAppearance.MouseOverBackColor = panel_color;
                 }
             }
-            else if (myControl.BackColor == Color.FromArgb(55, 66, 68) || myControl.BackColor == Color.FromArgb(192, 142, 149) || myControl.BackColor == Color.FromArgb(35, 35, 35)) //color green 55, 66, 68 : pink 192, 142, 149 : dark 35, 35, 35
+            else if (myControl.BackColor == Green[ThemeColor.Tertiary] || myControl.BackColor == Pink[ThemeColor.Tertiary] || myControl.BackColor == Dark[ThemeColor.Tertiary]) //color green 55, 66, 68 : pink 192, 142, 149 : dark 35, 35, 35
             {
                 myControl.BackColor = border_color;
                 if (myControl is Button button)

@@ -73,8 +73,7 @@ public class Focus_Creator : Form
         if (Directory.Exists(goalsPath))
         {
             var files = Directory.GetFiles(goalsPath);
-            var array = files;
-            foreach (var file in array)
+            foreach (var file in files)
             {
                 var item = file.Replace(goalsPath, "");
                 lbIcon.Items.Add(item);
@@ -124,8 +123,7 @@ public class Focus_Creator : Form
         if (Directory.Exists(goalsPath))
         {
             var files = Directory.GetFiles(goalsPath);
-            var array = files;
-            foreach (var file in array)
+            foreach (var file in files)
                 if (file.Contains(tbIcon_Search.Text))
                 {
                     var item = file.Replace(goalsPath, "");
@@ -336,9 +334,9 @@ public class Focus_Creator : Form
             border_color = Green[ThemeColor.Tertiary];
         }
 
-        if (myControl.BackColor == Color.FromArgb(64, 77, 79) ||
-            myControl.BackColor == Color.FromArgb(237, 175, 184) ||
-            myControl.BackColor == Color.FromArgb(55, 55, 55))
+        if (myControl.BackColor == Green[ThemeColor.Primary] ||
+            myControl.BackColor == Pink[ThemeColor.Primary] ||
+            myControl.BackColor == Dark[ThemeColor.Primary])
         {
             myControl.BackColor = panel_color;
             if (myControl is Button button)
@@ -347,9 +345,9 @@ public class Focus_Creator : Form
                 button.FlatAppearance.MouseOverBackColor = hover_color;
             }
         }
-        else if (myControl.BackColor == Color.FromArgb(74, 87, 89) ||
-                 myControl.BackColor == Color.FromArgb(214, 158, 166) ||
-                 myControl.BackColor == Color.FromArgb(45, 45, 45))
+        else if (myControl.BackColor == Green[ThemeColor.Secondary] ||
+                 myControl.BackColor == Pink[ThemeColor.Secondary] ||
+                 myControl.BackColor == Dark[ThemeColor.Secondary])
         {
             myControl.BackColor = hover_color;
             if (myControl is Button button)
@@ -358,9 +356,9 @@ public class Focus_Creator : Form
                 button.FlatAppearance.MouseOverBackColor = panel_color;
             }
         }
-        else if (myControl.BackColor == Color.FromArgb(55, 66, 68) ||
-                 myControl.BackColor == Color.FromArgb(192, 142, 149) ||
-                 myControl.BackColor == Color.FromArgb(35, 35, 35))
+        else if (myControl.BackColor == Green[ThemeColor.Tertiary] ||
+                 myControl.BackColor == Pink[ThemeColor.Tertiary] ||
+                 myControl.BackColor == Dark[ThemeColor.Tertiary])
         {
             myControl.BackColor = border_color;
             if (myControl is Button button)

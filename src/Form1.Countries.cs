@@ -236,8 +236,7 @@ namespace Hoi4_Modding_Tools_2023
                     int redValue = Convert.ToInt32(tbRed.Text);
                     int greenValue = Convert.ToInt32(tbGreen.Text);
                     int blueValue = Convert.ToInt32(tbBlue.Text);
-                    Color color = new Color();
-                    color = Color.FromArgb(redValue, greenValue, blueValue);
+                    Color color = Color.FromArgb(redValue, greenValue, blueValue);
                     dialog.Color = color;
                 }
             }
@@ -297,8 +296,7 @@ namespace Hoi4_Modding_Tools_2023
                         blueValue = 0;
                         tbBlue.Text = "0";
                     }
-                    Color color = new Color();
-                    color = Color.FromArgb(redValue, greenValue, blueValue);
+                    Color color = Color.FromArgb(redValue, greenValue, blueValue);
                     tbRed.ForeColor = color;
                     tbGreen.ForeColor = color;
                     tbBlue.ForeColor = color;

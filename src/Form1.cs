@@ -84,7 +84,6 @@ namespace Hoi4_Modding_Tools_2023
 
             var lines = text.Replace("\r", "").Split('\n');
             tb_Mod_modname.Text = lines[0];
-            int pointer;
             string modname = "";
             string version = "";
             int counter = 0;
@@ -93,8 +92,7 @@ namespace Hoi4_Modding_Tools_2023
             {
                 if (lines[counter].Contains("name") && lines[counter].Contains("="))
                 {
-                    pointer = counter;
-                    modname = lines[pointer];
+                    modname = lines[counter];
                     modname = modname.Replace("name = ", "");
                     modname = modname.Replace("name =", "");
                     modname = modname.Replace("name=", "");
@@ -166,8 +164,7 @@ namespace Hoi4_Modding_Tools_2023
                 }
                 if (lines[counter].Contains("supported_version") && lines[counter].Contains("="))
                 {
-                    pointer = counter;
-                    version = lines[pointer];
+                    version = lines[counter];
                     version = version.Replace("supported_version = ", "");
                     version = version.Replace("supported_version =", "");
                     version = version.Replace("supported_version=", "");
@@ -486,18 +483,15 @@ namespace Hoi4_Modding_Tools_2023
 
         private void btn_Focus_newfocus_Click(object sender, EventArgs e)
         {
-            Control control = pnl_Focus_tree_inside;
-            Image img = Properties.Resources.goal_unknown;
-
             Button newfoci = new Button();
-            newfoci.BackgroundImage = img;
+            newfoci.BackgroundImage = Properties.Resources.goal_unknown;
             newfoci.BackgroundImageLayout = ImageLayout.Zoom;
             newfoci.Size = new System.Drawing.Size(75, 75);
             newfoci.Location = new System.Drawing.Point(75, 75);
             newfoci.FlatStyle = FlatStyle.Flat;
-            newfoci.FlatAppearance.BorderColor = Color.FromArgb(55, 66, 68);
-            newfoci.FlatAppearance.MouseOverBackColor = Color.FromArgb(64, 77, 79);
-            newfoci.Parent = control;
+            newfoci.FlatAppearance.BorderColor = Green[ThemeColor.Tertiary];
+            newfoci.FlatAppearance.MouseOverBackColor = Green[ThemeColor.Primary];
+            newfoci.Parent = pnl_Focus_tree_inside;
 
             Focus_Creator fc = new Focus_Creator();
             fc.Show();
@@ -538,7 +532,7 @@ namespace Hoi4_Modding_Tools_2023
                 border_color = Green[ThemeColor.Tertiary];
             }
 
-            if (myControl.BackColor == Color.FromArgb(64, 77, 79) || myControl.BackColor == Color.FromArgb(237, 175, 184) || myControl.BackColor == Color.FromArgb(55, 55, 55))
+            if (myControl.BackColor == Green[ThemeColor.Primary] || myControl.BackColor == Pink[ThemeColor.Primary] || myControl.BackColor == Dark[ThemeColor.Primary])
             {
                 myControl.BackColor = panel_color;
                 if (myControl is Button button)
@@ -547,7 +541,7 @@ namespace Hoi4_Modding_Tools_2023
                     button.FlatAppearance.MouseOverBackColor = hover_color;
                 }
             }
-            else if (myControl.BackColor == Color.FromArgb(74, 87, 89) || myControl.BackColor == Color.FromArgb(214, 158, 166) || myControl.BackColor == Color.FromArgb(45, 45, 45))
+            else if (myControl.BackColor == Green[ThemeColor.Secondary] || myControl.BackColor == Pink[ThemeColor.Secondary] || myControl.BackColor == Dark[ThemeColor.Secondary])
             {
                 myControl.BackColor = hover_color;
                 if (myControl is Button button)
@@ -556,7 +550,7 @@ namespace Hoi4_Modding_Tools_2023
                     button.FlatAppearance.MouseOverBackColor = panel_color;
                 }
             }
-            else if (myControl.BackColor == Color.FromArgb(55, 66, 68) || myControl.BackColor == Color.FromArgb(192, 142, 149) || myControl.BackColor == Color.FromArgb(35, 35, 35))
+            else if (myControl.BackColor == Green[ThemeColor.Tertiary] || myControl.BackColor == Pink[ThemeColor.Tertiary] || myControl.BackColor == Dark[ThemeColor.Tertiary])
             {
                 myControl.BackColor = border_color;
                 if (myControl is Button button)
